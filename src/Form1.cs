@@ -140,6 +140,65 @@ namespace XMLreader
             }
         }   
 
+        /// <summary>
+        /// This reads a digital e-invoice XML file into the Col fields and the item grid DGV2. A
+        /// field whose element is absent keeps its value. A file that can't be read as XML only
+        /// puts a message in the status bar.
+        /// </summary>
+        private void parsesXML(object xmlfile)
+        {
+            XPathNavigator nav;
+            try
+            {
+                nav = new XPathDocument(Conversions.ToString(xmlfile)).CreateNavigator();
+            }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ToolStripStatusLabel1.Text = "无法读取XML发票：" + Conversions.ToString(xmlfile);
+                ProjectData.ClearProjectError();
+                return;
+            }
+            string data = "/EInvoice/EInvoiceData/";
+            Colnum = XValue(nav, "/EInvoice/TaxSupervisionInfo/InvoiceNumber", Colnum);
+            Coldate = XValue(nav, "/EInvoice/TaxSupervisionInfo/IssueTime", Coldate);
+            string label = XValue(nav, "/EInvoice/Header/InherentLabel/GeneralOrSpecialVAT/LabelName", null);
+            if (label != null)
+            {
+                Colhead = "电子发票（" + label + "）";
+            }
+            Colbuyer = XValue(nav, data + "BuyerInformation/BuyerName", Colbuyer);
+            Colbcode = XValue(nav, data + "BuyerInformation/BuyerIdNum", Colbcode);
+            Colseller = XValue(nav, data + "SellerInformation/SellerName", Colseller);
+            Colscode = XValue(nav, data + "SellerInformation/SellerIdNum", Colscode);
+            Colprice = XValue(nav, data + "BasicInformation/TotalAmWithoutTax", Colprice);
+            Coltprice = XValue(nav, data + "BasicInformation/TotalTax-includedAmount", Coltprice);
+            ColAmountInChinese = XValue(nav, data + "BasicInformation/TotalTax-includedAmountInChinese", ColAmountInChinese);
+            coldrawer = XValue(nav, data + "BasicInformation/Drawer", coldrawer);
+            Colnote1 = XValue(nav, data + "AdditionalInformation/Remark", Colnote1);
+            DGV2.Rows.Clear();
+            foreach (XPathNavigator item in nav.Select(data + "IssuItemInformation"))
+            {
+                int row = DGV2.Rows.Add();
+                foreach (string name in new string[] { "ItemName", "SpecMod", "MeaUnits", "Quantity", "UnPrice", "Amount", "TaxRate", "ComTaxAm", "TotaltaxIncludedAmount", "TaxClassificationCode" })
+                {
+                    string value = XValue(item, name, "");
+                    // The tax rate column reads 税率%, so 0.13 shows as 13% the way TextBox9 does.
+                    if (Operators.CompareString(name, "TaxRate", false) == 0 && Operators.CompareString(value, "", false) != 0)
+                    {
+                        value = Strings.Format(Conversion.Val(value) * 100.0, "0") + "%";
+                    }
+                    DGV2[DGV2.Columns.Contains(name) ? name : "Colitem_" + name, row].Value = value;
+                }
+            }
+        }
+
+        private static string XValue(XPathNavigator nav, string xpath, string old)
+        {
+            XPathNavigator node = nav.SelectSingleNode(xpath);
+            return node == null ? old : node.Value;
+        }
+
         private void Button15_Click(object sender, System.EventArgs e)
         {
             string ure1;
@@ -194,6 +253,37 @@ namespace XMLreader
                 {
                     MessageBox.Show("\r\n注册码错误，注意区分大小写哦！\r\n", "注册码错误！", MessageBoxButtons.OK);
                 }
+            }
+        }
+
+        // The registration code of the U-disk build: a one-way derivation of the serial.
+        private string Uencry(string sn)
+        {
+            return BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("U" + sn))).Replace("-", "");
+        }
+
+        // The registration code of the PC build.
+        private string Pencry(string sn)
+        {
+            return BitConverter.ToString(System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("P" + sn))).Replace("-", "");
+        }
+
+        private void Form1_Activated(object sender, System.EventArgs e)
+        {
+            // On the first activation the code stored by Button15 is checked again the same way.
+            if (firstopenflag)
+            {
+                string stored = Module1.ReadStrINI("sec3", udiskflag ? "ure1" : "pre1", Module1.inifile);
+                string code = udiskflag ? Uencry(TextBoxSN.Text) : Pencry(TextBoxSN.Text);
+                if (Strings.InStr(stored, code, Microsoft.VisualBasic.CompareMethod.Binary) > 0)
+                {
+                    Button15.Text = "注册成功!";
+                    Button15.Enabled = false;
+                    rflag = true;
+                    Label23.Visible = false;
+                    GroupBox5.Visible = false;
+                }
+                firstopenflag = false;
             }
         }
 
@@ -298,6 +388,54 @@ namespace XMLreader
             Label27.Visible = true;
         }
 
+        private void 上移ToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            MoveRow(-1);
+        }
+
+        private void 下移ToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            MoveRow(1);
+        }
+
+        // Moves the current row one place by step, its cells with it, and keeps it current.
+        private void MoveRow(int step)
+        {
+            if (DGV1.Rows.Count < 1)
+            {
+                Interaction.MsgBox("请您添加要转换的文件！", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            int i = DGV1.CurrentCell.RowIndex;
+            int j = checked(i + step);
+            if (j >= 0 && j < DGV1.Rows.Count)
+            {
+                DataGridViewRow row = DGV1.Rows[i];
+                DGV1.Rows.RemoveAt(i);
+                DGV1.Rows.Insert(j, row);
+                DGV1.CurrentCell = DGV1["colname", j];
+            }
+        }
+
+        private void 移除所选文件ToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            if (DGV1.Rows.Count < 1)
+            {
+                Interaction.MsgBox("请您添加要转换的文件！", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            DataGridViewRow[] rows = new DataGridViewRow[DGV1.SelectedRows.Count];
+            DGV1.SelectedRows.CopyTo(rows, 0);
+            foreach (DataGridViewRow row in rows)
+            {
+                DGV1.Rows.Remove(row);
+            }
+            if (DGV1.Rows.Count < 1)
+            {
+                清空列表ToolStripMenuItem_Click(sender, e);
+            }
+        }
+
         private void 清空票面ToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             TextBox1.Text = "";
@@ -372,6 +510,57 @@ namespace XMLreader
                 ToolStripStatusLabel1.Width = 880;
                 DGV1.Visible = true;
             }
+        }
+
+        private void 导出到ExcelToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            if (DGV1.Rows.Count < 1)
+            {
+                Interaction.MsgBox("请您添加要转换的文件！", Microsoft.VisualBasic.MsgBoxStyle.OkOnly, null);
+                return;
+            }
+            SaveFileDialog1.Filter = "Excel (*.xlsx)|*.xlsx";
+            SaveFileDialog1.FileName = "";
+            if (SaveFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            // Each XML invoice is shown on the face and its values are taken from there, so the
+            // trial masking stays in force in the file.
+            string[] head = { "文件名", "查重", "发票号码", "开票日期", "发票名称", "购买方名称", "购买方税号", "销售方名称", "销售方税号", "金额", "税率", "税额", "价税合计", "备注", "开票人", "价税合计（大写）" };
+            TextBox[] face = { TextBox1, TextBox2, TextBox3, TextBox4, TextBox5, TextBox6, TextBox7, TextBox8, TextBox9, TextBox10, TextBox11, TextBox12, TextBox13, TextBox14 };
+            using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook())
+            {
+                ClosedXML.Excel.IXLWorksheet sheet = book.Worksheets.Add("发票");
+                for (int c = 0; c < head.Length; c++)
+                {
+                    sheet.Cell(1, c + 1).Value = head[c];
+                }
+                ToolStripProgressBar1.Maximum = DGV1.Rows.Count;
+                int r = 1;
+                checked
+                {
+                    for (int i = 0; i < DGV1.Rows.Count; i++)
+                    {
+                        ToolStripProgressBar1.Value = i;
+                        if (Operators.CompareString(Strings.LCase(Conversions.ToString(DGV1["colformat", i].Value)), ".xml", false) == 0)
+                        {
+                            parsesXML(Operators.ConcatenateObject(Operators.ConcatenateObject(DGV1["colpath", i].Value, DGV1["colname", i].Value), DGV1["colformat", i].Value));
+                            reForm();
+                            r++;
+                            sheet.Cell(r, 1).Value = Conversions.ToString(DGV1["colname", i].Value);
+                            sheet.Cell(r, 2).Value = Conversions.ToString(DGV1["colsearch", i].Value);
+                            for (int c = 0; c < face.Length; c++)
+                            {
+                                sheet.Cell(r, c + 3).Value = face[c].Text;
+                            }
+                        }
+                    }
+                }
+                ToolStripProgressBar1.Value = DGV1.Rows.Count;
+                book.SaveAs(SaveFileDialog1.FileName);
+            }
+            ToolStripStatusLabel1.Text = "已导出到：" + SaveFileDialog1.FileName;
         }
 
         private void ButtonWWW_Click(object sender, System.EventArgs e)
@@ -513,7 +702,7 @@ namespace XMLreader
                     Colnum = "";
                     parsesXML(FilePath);
                     reForm();
-                    DGV1["Colnum1", index].Value = Colnum;
+                    DGV1["colnum1", index].Value = Colnum;
                     // Every row is rechecked against all rows above it, which costs O(n^2) per
                     // added file. A row whose number matches any earlier row is marked "重号". Marks
                     // are never cleared, and the first occurrence stays unmarked.
@@ -609,7 +798,7 @@ namespace XMLreader
                             Colnum = "";
                             parsesXML(ListBox5.Items[i]);
                             reForm();
-                            DGV1["Colnum1", index].Value = Colnum;
+                            DGV1["colnum1", index].Value = Colnum;
                             if (DGV1.Rows.Count > 1)
                             {
                                 int num = DGV1.Rows.Count - 1;
@@ -678,7 +867,7 @@ namespace XMLreader
                     Colnum = "";
                     parsesXML(FilePath);
                     reForm();
-                    DGV1["Colnum1", index].Value = Colnum;
+                    DGV1["colnum1", index].Value = Colnum;
                     if (DGV1.Rows.Count > 1)
                     {
                         checked
@@ -757,7 +946,7 @@ namespace XMLreader
                             Colnum = "";
                             parsesXML(FilePath);
                             reForm();
-                            DGV1["Colnum1", index].Value = Colnum;
+                            DGV1["colnum1", index].Value = Colnum;
                             if (DGV1.Rows.Count > 1)
                             {
                                 int num = DGV1.Rows.Count - 1;
