@@ -397,7 +397,7 @@ namespace XMLreader
             this.Colsn.FillWeight = 20F;
             this.Colsn.Frozen = true;
             this.Colsn.HeaderText = "序号";
-            this.Colsn.Name = "Colsn";
+            this.Colsn.Name = "colsn";
             this.Colsn.ReadOnly = true;
             this.Colsn.Resizable = System.Windows.Forms.DataGridViewTriState.False;
             this.Colsn.Visible = false;
@@ -408,7 +408,7 @@ namespace XMLreader
             this.Colformat.FillWeight = 20F;
             this.Colformat.Frozen = true;
             this.Colformat.HeaderText = "格式";
-            this.Colformat.Name = "Colformat";
+            this.Colformat.Name = "colformat";
             this.Colformat.Visible = false;
             this.Colformat.Width = 35;
             // 
@@ -424,7 +424,7 @@ namespace XMLreader
             // 
             this.Colpath.Frozen = true;
             this.Colpath.HeaderText = "存储路径";
-            this.Colpath.Name = "Colpath";
+            this.Colpath.Name = "colpath";
             this.Colpath.ReadOnly = true;
             this.Colpath.Visible = false;
             this.Colpath.Width = 59;
@@ -437,7 +437,7 @@ namespace XMLreader
             this.Colname.FillWeight = 133.1093F;
             this.Colname.Frozen = true;
             this.Colname.HeaderText = "文件名";
-            this.Colname.Name = "Colname";
+            this.Colname.Name = "colname";
             this.Colname.ReadOnly = true;
             this.Colname.Width = 260;
             // 
@@ -445,7 +445,7 @@ namespace XMLreader
             // 
             this.Colsearch.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             this.Colsearch.HeaderText = "查重";
-            this.Colsearch.Name = "Colsearch";
+            this.Colsearch.Name = "colsearch";
             this.Colsearch.Width = 60;
             // 
             // Colcustom
@@ -469,7 +469,7 @@ namespace XMLreader
             // Colnum1
             // 
             this.Colnum1.HeaderText = "Column1";
-            this.Colnum1.Name = "Colnum1";
+            this.Colnum1.Name = "colnum1";
             this.Colnum1.Visible = false;
             this.Colnum1.Width = 72;
             // 
