@@ -27,7 +27,8 @@ namespace XMLreader.Tests
         {
             Form1 form = new Form1();
             form.Show();
-            form.Activate();
+            // Xvfb has no window manager to activate the window: raise Activated as a desktop would.
+            Call(form, "Form1_Activated", EventArgs.Empty);
             Application.DoEvents();
             return form;
         }

@@ -9,7 +9,7 @@ namespace XMLreader.Tests
     // program of its own, whose Main shows the form and prints what the face shows.
     public class CommandLineTests
     {
-        public static void Main()
+        static void Main()
         {
             using (Form1 form = App.Open())
             {
