@@ -188,6 +188,7 @@ namespace XMLreader
                     {
                         value = Strings.Format(Conversion.Val(value) * 100.0, "0") + "%";
                     }
+                    // The last two columns are named without the Colitem_ prefix.
                     DGV2[DGV2.Columns.Contains(name) ? name : "Colitem_" + name, row].Value = value;
                 }
             }
