@@ -142,7 +142,7 @@ namespace XMLreader
 
         /// <summary>
         /// This reads a digital e-invoice XML file into the Col fields and the item grid DGV2. A
-        /// field whose element is absent keeps its value. A file that can't be read as XML only
+        /// field whose element is absent is set to "". A file that can't be read as XML only
         /// puts a message in the status bar.
         /// </summary>
         private void parsesXML(object xmlfile)
@@ -160,22 +160,19 @@ namespace XMLreader
                 return;
             }
             string data = "/EInvoice/EInvoiceData/";
-            Colnum = XValue(nav, "/EInvoice/TaxSupervisionInfo/InvoiceNumber", Colnum);
-            Coldate = XValue(nav, "/EInvoice/TaxSupervisionInfo/IssueTime", Coldate);
+            Colnum = XValue(nav, "/EInvoice/TaxSupervisionInfo/InvoiceNumber", "");
+            Coldate = XValue(nav, "/EInvoice/TaxSupervisionInfo/IssueTime", "");
             string label = XValue(nav, "/EInvoice/Header/InherentLabel/GeneralOrSpecialVAT/LabelName", null);
-            if (label != null)
-            {
-                Colhead = "电子发票（" + label + "）";
-            }
-            Colbuyer = XValue(nav, data + "BuyerInformation/BuyerName", Colbuyer);
-            Colbcode = XValue(nav, data + "BuyerInformation/BuyerIdNum", Colbcode);
-            Colseller = XValue(nav, data + "SellerInformation/SellerName", Colseller);
-            Colscode = XValue(nav, data + "SellerInformation/SellerIdNum", Colscode);
-            Colprice = XValue(nav, data + "BasicInformation/TotalAmWithoutTax", Colprice);
-            Coltprice = XValue(nav, data + "BasicInformation/TotalTax-includedAmount", Coltprice);
-            ColAmountInChinese = XValue(nav, data + "BasicInformation/TotalTax-includedAmountInChinese", ColAmountInChinese);
-            coldrawer = XValue(nav, data + "BasicInformation/Drawer", coldrawer);
-            Colnote1 = XValue(nav, data + "AdditionalInformation/Remark", Colnote1);
+            Colhead = label == null ? "" : "电子发票（" + label + "）";
+            Colbuyer = XValue(nav, data + "BuyerInformation/BuyerName", "");
+            Colbcode = XValue(nav, data + "BuyerInformation/BuyerIdNum", "");
+            Colseller = XValue(nav, data + "SellerInformation/SellerName", "");
+            Colscode = XValue(nav, data + "SellerInformation/SellerIdNum", "");
+            Colprice = XValue(nav, data + "BasicInformation/TotalAmWithoutTax", "");
+            Coltprice = XValue(nav, data + "BasicInformation/TotalTax-includedAmount", "");
+            ColAmountInChinese = XValue(nav, data + "BasicInformation/TotalTax-includedAmountInChinese", "");
+            coldrawer = XValue(nav, data + "BasicInformation/Drawer", "");
+            Colnote1 = XValue(nav, data + "AdditionalInformation/Remark", "");
             DGV2.Rows.Clear();
             foreach (XPathNavigator item in nav.Select(data + "IssuItemInformation"))
             {

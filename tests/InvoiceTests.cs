@@ -110,6 +110,7 @@ namespace XMLreader.Tests
                 form.DGV1.CurrentCell = form.DGV1["colname", 1];
                 App.Call(form, "DGV1_DoubleClick", System.EventArgs.Empty);
                 Assert.Equal("25440000000000000002", form.TextBox1.Text);
+                Assert.Equal("", form.TextBox12.Text);
                 Assert.Equal(1, form.DGV2.Rows.Count);
 
                 App.Call(form, "TextBox1_DoubleClick", System.EventArgs.Empty, form.TextBox6);

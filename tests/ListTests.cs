@@ -115,6 +115,7 @@ namespace XMLreader.Tests
                     Assert.Equal("北京测试贸*****", sheet.Cell(2, 6).GetString());
                     Assert.Equal("13%", sheet.Cell(2, 11).GetString());
                     Assert.Equal("", sheet.Cell(3, 2).GetString());
+                    Assert.Equal("", sheet.Cell(3, 14).GetString());
                     Assert.Equal("重号", sheet.Cell(4, 2).GetString());
                     Assert.Equal("广州重复开*****", sheet.Cell(4, 8).GetString());
                 }
