@@ -432,6 +432,10 @@ namespace XMLreader
             {
                 清空列表ToolStripMenuItem_Click(sender, e);
             }
+            else
+            {
+                DGV1_SelectionChanged(sender, e);
+            }
         }
 
         private void 清空票面ToolStripMenuItem_Click(object sender, System.EventArgs e)

@@ -47,6 +47,7 @@ namespace XMLreader.Tests
 
                 form.移除ToolStripMenuItem.PerformClick();
                 Assert.Equal("invoice2 invoice1", Names(form));
+                Assert.Equal("文件名（2/2）", form.DGV1.Columns["colname"].HeaderText);
 
                 form.复制文件名ToolStripMenuItem.PerformClick();
                 Assert.Equal(form.DGV1["colname", form.DGV1.CurrentCell.RowIndex].Value, Clipboard.GetText());
