@@ -666,13 +666,13 @@ namespace XMLreader
                 {
                     DGV1.Rows.Add();
                     DGV1["colsn", index].Value = checked(index + 1);
-                    // The file name is the text between the last backslash and the last dot. The
-                    // extension column keeps the dot, and the path column keeps the trailing
-                    // backslash, so concatenating path + name + format rebuilds the full path used
+                    // The file name is the text between the last path separator and the last dot.
+                    // The extension column keeps the dot, and the path column keeps the trailing
+                    // separator, so concatenating path + name + format rebuilds the full path used
                     // elsewhere.
-                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                     DGV1["colformat", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                     index = checked(index + 1);
                 }
             }
@@ -683,9 +683,9 @@ namespace XMLreader
                 {
                     DGV1.Rows.Add();
                     DGV1["colsn", index].Value = checked(index + 1);
-                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                     DGV1["colformat", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                     index = checked(index + 1);
                 }
             }
@@ -696,9 +696,9 @@ namespace XMLreader
                 {
                     DGV1.Rows.Add();
                     DGV1["colsn", index].Value = checked(index + 1);
-                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                     DGV1["colformat", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                     // Colnum is cleared before parsing so that a file that yields no invoice
                     // number stores "" rather than the number from the previous file.
                     Colnum = "";
@@ -752,9 +752,9 @@ namespace XMLreader
                         {
                             DGV1.Rows.Add();
                             DGV1["colsn", index].Value = checked(index + 1);
-                            DGV1["colname", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                            DGV1["colname", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                             DGV1["colformat", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                            DGV1["colpath", index].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                            DGV1["colpath", index].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                             index = checked(index + 1);
                         }
                     }
@@ -773,9 +773,9 @@ namespace XMLreader
                         {
                             DGV1.Rows.Add();
                             DGV1["colsn", index].Value = checked(index + 1);
-                            DGV1["colname", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                            DGV1["colname", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                             DGV1["colformat", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                            DGV1["colpath", index].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                            DGV1["colpath", index].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                             index = checked(index + 1);
                         }
                     }
@@ -794,9 +794,9 @@ namespace XMLreader
                         {
                             DGV1.Rows.Add();
                             DGV1["colsn", index].Value = checked(index + 1);
-                            DGV1["colname", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                            DGV1["colname", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                             DGV1["colformat", index].Value = Strings.Mid(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                            DGV1["colpath", index].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                            DGV1["colpath", index].Value = Strings.Left(Conversions.ToString(ListBox5.Items[i]), Strings.InStrRev(Conversions.ToString(ListBox5.Items[i]), System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                             Colnum = "";
                             parsesXML(ListBox5.Items[i]);
                             reForm();
@@ -863,9 +863,9 @@ namespace XMLreader
                 {
                     DGV1.Rows.Add();
                     DGV1["colsn", index].Value = checked(index + 1);
-                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                    DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                     DGV1["colformat", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                    DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                     Colnum = "";
                     parsesXML(FilePath);
                     reForm();
@@ -942,9 +942,9 @@ namespace XMLreader
                         {
                             DGV1.Rows.Add();
                             DGV1["colsn", index].Value = checked(index + 1);
-                            DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
+                            DGV1["colname", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) + 1, checked(Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary) - Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary) - 1));
                             DGV1["colformat", index].Value = Strings.Mid(FilePath, Strings.InStrRev(FilePath, ".", -1, Microsoft.VisualBasic.CompareMethod.Binary));
-                            DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, "\\", -1, Microsoft.VisualBasic.CompareMethod.Binary));
+                            DGV1["colpath", index].Value = Strings.Left(FilePath, Strings.InStrRev(FilePath, System.IO.Path.DirectorySeparatorChar.ToString(), -1, Microsoft.VisualBasic.CompareMethod.Binary));
                             Colnum = "";
                             parsesXML(FilePath);
                             reForm();

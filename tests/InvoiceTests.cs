@@ -26,6 +26,7 @@ namespace XMLreader.Tests
                 Assert.Equal("67.80", form.DGV2["TotaltaxIncludedAmount", 0].Value);
                 Assert.Equal("3040205000000000000", form.DGV2["TaxClassificationCode", 1].Value);
                 Assert.Equal("", form.DGV2["Colitem_SpecMod", 1].Value);
+                Assert.Equal("invoice1", form.DGV1["colname", 0].Value);
                 Assert.Equal("文件名（1/1）", form.DGV1.Columns["colname"].HeaderText);
                 Assert.False(form.Label27.Visible);
             }
@@ -40,6 +41,7 @@ namespace XMLreader.Tests
 
                 Assert.Equal("Open", title);
                 Assert.Equal(2, form.DGV1.Rows.Count);
+                Assert.Equal("invoice2", form.DGV1["colname", 0].Value);
                 Assert.Null(form.DGV1["colsearch", 0].Value);
                 Assert.Equal("重号", form.DGV1["colsearch", 1].Value);
                 Assert.Equal("25440000000000000002", form.TextBox1.Text);
@@ -69,6 +71,7 @@ namespace XMLreader.Tests
                 Assert.Equal(4, form.DGV1.Rows.Count);
                 Assert.Equal(new[] { ".xml", ".pdf", ".ofd", ".xml" }, new[] { form.DGV1["colformat", 0].Value, form.DGV1["colformat", 1].Value, form.DGV1["colformat", 2].Value, form.DGV1["colformat", 3].Value });
                 Assert.Equal(Path.Combine(dir, "sub", "copy.xml"), "" + form.DGV1["colpath", 3].Value + form.DGV1["colname", 3].Value + form.DGV1["colformat", 3].Value);
+                Assert.Equal("copy", form.DGV1["colname", 3].Value);
                 Assert.Null(form.DGV1["colsearch", 1].Value);
                 Assert.Equal("重号", form.DGV1["colsearch", 3].Value);
                 Assert.Equal("文件名（1/4）", form.DGV1.Columns["colname"].HeaderText);

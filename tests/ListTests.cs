@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using ClosedXML.Excel;
@@ -20,7 +22,7 @@ namespace XMLreader.Tests
             string names = "";
             foreach (DataGridViewRow row in form.DGV1.Rows)
             {
-                names += Path.GetFileName(row.Cells["colname"].Value.ToString()) + " ";
+                names += row.Cells["colname"].Value + " ";
             }
             return names.Trim();
         }
@@ -50,7 +52,7 @@ namespace XMLreader.Tests
                 Assert.Equal("文件名（2/2）", form.DGV1.Columns["colname"].HeaderText);
 
                 form.复制文件名ToolStripMenuItem.PerformClick();
-                Assert.Equal(form.DGV1["colname", form.DGV1.CurrentCell.RowIndex].Value, Clipboard.GetText());
+                Assert.Equal("invoice1", Clipboard.GetText());
 
                 form.DGV1.SelectAll();
                 form.移除ToolStripMenuItem.PerformClick();
@@ -62,6 +64,35 @@ namespace XMLreader.Tests
                 form.清空票面ToolStripMenuItem.PerformClick();
                 Assert.Equal("", form.TextBox1.Text);
                 Assert.Equal(0, form.DGV2.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void OpenFolderRunsExplorerWithTheSelectedFile()
+        {
+            string bin = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "explorer.exe"), "#!/bin/sh\necho \"$*\" > \"$0.tmp\" && mv \"$0.tmp\" \"$0.args\"\n");
+            Process.Start("chmod", "+x " + Path.Combine(bin, "explorer.exe")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                using (Form1 form = OpenWithThree())
+                {
+                    form.DGV1.CurrentCell = form.DGV1["colname", 1];
+                    form.打开所选文件所在文件夹ToolStripMenuItem.PerformClick();
+                }
+                string args = Path.Combine(bin, "explorer.exe.args");
+                for (int i = 0; i < 50 && !File.Exists(args); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.Equal("/select," + App.File("invoice2.xml"), File.ReadAllText(args).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
             }
         }
 
