@@ -191,10 +191,10 @@ namespace XMLreader
             }
         }
 
-        private static string XValue(XPathNavigator nav, string xpath, string old)
+        private static string XValue(XPathNavigator nav, string xpath, string absent)
         {
             XPathNavigator node = nav.SelectSingleNode(xpath);
-            return node == null ? old : node.Value;
+            return node == null ? absent : node.Value;
         }
 
         private void Button15_Click(object sender, System.EventArgs e)
