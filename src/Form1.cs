@@ -143,9 +143,9 @@ namespace XMLreader
         /// <summary>
         /// This reads a digital e-invoice XML file into the Col fields and the item grid DGV2. A
         /// field whose element is absent is set to "". A file that can't be read as XML only
-        /// puts a message in the status bar.
+        /// puts a message in the status bar and gives false.
         /// </summary>
-        private void parsesXML(object xmlfile)
+        private bool parsesXML(object xmlfile)
         {
             XPathNavigator nav;
             try
@@ -157,7 +157,7 @@ namespace XMLreader
                 ProjectData.SetProjectError(ex);
                 ToolStripStatusLabel1.Text = "无法读取XML发票：" + Conversions.ToString(xmlfile);
                 ProjectData.ClearProjectError();
-                return;
+                return false;
             }
             string data = "/EInvoice/EInvoiceData/";
             Colnum = XValue(nav, "/EInvoice/TaxSupervisionInfo/InvoiceNumber", "");
@@ -189,6 +189,7 @@ namespace XMLreader
                     DGV2[DGV2.Columns.Contains(name) ? name : "Colitem_" + name, row].Value = value;
                 }
             }
+            return true;
         }
 
         private static string XValue(XPathNavigator nav, string xpath, string absent)
@@ -528,7 +529,7 @@ namespace XMLreader
                 return;
             }
             // Each XML invoice is shown on the face and its values are taken from there, so the
-            // trial masking stays in force in the file.
+            // trial masking stays in force in the file. A file that can't be read is left out.
             string[] head = { "文件名", "查重", "发票号码", "开票日期", "发票名称", "购买方名称", "购买方税号", "销售方名称", "销售方税号", "金额", "税率", "税额", "价税合计", "备注", "开票人", "价税合计（大写）" };
             TextBox[] face = { TextBox1, TextBox2, TextBox3, TextBox4, TextBox5, TextBox6, TextBox7, TextBox8, TextBox9, TextBox10, TextBox11, TextBox12, TextBox13, TextBox14 };
             using (ClosedXML.Excel.XLWorkbook book = new ClosedXML.Excel.XLWorkbook())
@@ -545,9 +546,8 @@ namespace XMLreader
                     for (int i = 0; i < DGV1.Rows.Count; i++)
                     {
                         ToolStripProgressBar1.Value = i;
-                        if (Operators.CompareString(Strings.LCase(Conversions.ToString(DGV1["colformat", i].Value)), ".xml", false) == 0)
+                        if (Operators.CompareString(Strings.LCase(Conversions.ToString(DGV1["colformat", i].Value)), ".xml", false) == 0 && parsesXML(Operators.ConcatenateObject(Operators.ConcatenateObject(DGV1["colpath", i].Value, DGV1["colname", i].Value), DGV1["colformat", i].Value)))
                         {
-                            parsesXML(Operators.ConcatenateObject(Operators.ConcatenateObject(DGV1["colpath", i].Value, DGV1["colname", i].Value), DGV1["colformat", i].Value));
                             reForm();
                             r++;
                             sheet.Cell(r, 1).Value = Conversions.ToString(DGV1["colname", i].Value);

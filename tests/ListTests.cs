@@ -128,19 +128,21 @@ namespace XMLreader.Tests
         }
 
         [Fact]
-        public void ExportWritesHeaderAndOneMaskedRowPerInvoice()
+        public void ExportWritesHeaderAndOneMaskedRowPerReadableInvoice()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xlsx");
-            using (Form1 form = OpenWithThree())
+            using (Form1 form = App.Open())
             {
+                App.Drop(form, "DataGridView1_DragDrop", App.File("invoice1.xml"), App.File("broken.xml"), App.File("invoice2.xml"), App.File("invoice3.xml"));
                 Assert.Equal("Save As", App.Modal(() => form.导出到ExcelToolStripMenuItem.PerformClick(), file));
 
                 Assert.Contains(file, form.ToolStripStatusLabel1.Text);
-                Assert.Equal(3, form.ToolStripProgressBar1.Value);
+                Assert.Equal(4, form.ToolStripProgressBar1.Value);
                 using (XLWorkbook book = new XLWorkbook(file))
                 {
                     IXLWorksheet sheet = book.Worksheet(1);
                     Assert.Equal(4, sheet.LastRowUsed().RowNumber());
+                    Assert.Equal("invoice2", sheet.Cell(3, 1).GetString());
                     Assert.Equal("发票号码", sheet.Cell(1, 3).GetString());
                     Assert.Equal("价税合计（大写）", sheet.Cell(1, 16).GetString());
                     Assert.Equal("25310000000000000001", sheet.Cell(2, 3).GetString());
