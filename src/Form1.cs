@@ -58,8 +58,8 @@ namespace XMLreader
         private void Form1_Load(object sender, System.EventArgs e)
         {
             // When the program is started with a file argument ending in "xml", that file is
-            // parsed and shown straight away.
-            ToolStripStatusLabel1.Text = Interaction.Command();
+            // parsed and shown straight away. The quotes that wrap a path with spaces are dropped.
+            ToolStripStatusLabel1.Text = Interaction.Command().Trim('"');
             if (Strings.InStr(Strings.LCase(Strings.Right(ToolStripStatusLabel1.Text, 3)), "xml", Microsoft.VisualBasic.CompareMethod.Binary) != 0)
             {
                 parsesXML(ToolStripStatusLabel1.Text);

@@ -17,19 +17,30 @@ namespace XMLreader.Tests
             }
         }
 
-        [Fact]
-        public void InvoiceGivenOnTheCommandLineIsShown()
+        static string Run(string path)
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", typeof(App).Assembly.Location + " " + App.File("invoice1.xml"));
+            ProcessStartInfo start = new ProcessStartInfo("mono", typeof(App).Assembly.Location + " \"" + path + "\"");
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             using (Process program = Process.Start(start))
             {
                 string output = program.StandardOutput.ReadToEnd();
                 program.WaitForExit();
-                // With no row in the list, the face shows the trial's masked values.
-                Assert.Equal("25310000000000000001|100***|2", output.Trim());
+                return output.Trim();
             }
+        }
+
+        [Fact]
+        public void InvoiceGivenOnTheCommandLineIsShown()
+        {
+            // With no row in the list, the face shows the trial's masked values.
+            Assert.Equal("25310000000000000001|100***|2", Run(App.File("invoice1.xml")));
+
+            // A path with spaces reaches the program wrapped in quotes.
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "my invoices");
+            Directory.CreateDirectory(folder);
+            File.Copy(App.File("invoice1.xml"), Path.Combine(folder, "invoice1.xml"));
+            Assert.Equal("25310000000000000001|100***|2", Run(Path.Combine(folder, "invoice1.xml")));
         }
     }
 }
