@@ -606,7 +606,7 @@ namespace XMLreader
 
         /// <summary>
         /// This scans FilePath and all its subfolders recursively and adds matching full paths to
-        /// ListBox5. It returns 0 for a null path or a missing folder, and 1 otherwise. The
+        /// ListBox5. It returns 0 for a null path or a missing or unreadable folder, and 1 otherwise. The
         /// recursive results are ignored.
         /// </summary>
         public long GetAllFiles(string FilePath, string Format1)
@@ -641,6 +641,12 @@ namespace XMLreader
                 return 1L;
             }
             catch (DirectoryNotFoundException ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+                return 0L;
+            }
+            catch (UnauthorizedAccessException ex)
             {
                 ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();

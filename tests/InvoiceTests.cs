@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -64,6 +65,9 @@ namespace XMLreader.Tests
             File.WriteAllText(Path.Combine(dir, "sub", "scan.ofd"), "ofd");
             File.WriteAllText(Path.Combine(dir, "sub", "~$lock.xml"), "");
             File.Copy(App.File("invoice3.xml"), Path.Combine(dir, "sub", "copy.xml"));
+            // A subfolder the user can't read is passed over (root reads it anyway, and it's empty).
+            Directory.CreateDirectory(Path.Combine(dir, "locked"));
+            Process.Start("chmod", "000 " + Path.Combine(dir, "locked")).WaitForExit();
             using (Form1 form = App.Open())
             {
                 App.Drop(form, "DataGridView1_DragDrop", dir, App.File("invoice2.xml"));
