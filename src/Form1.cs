@@ -744,14 +744,14 @@ namespace XMLreader
             }
             foreach (object obj in ((IEnumerable)e.Data.GetData(DataFormats.FileDrop)))
             {
-                string FildeInfo = Conversions.ToString(obj);
-                if (System.IO.Directory.Exists(FildeInfo))
+                string FolderPath = Conversions.ToString(obj);
+                if (System.IO.Directory.Exists(FolderPath))
                 {
                     // ListBox5 serves as the scratch list for the recursive scan. It is cleared
                     // before each folder so that results from the previous folder or kind are not
                     // added twice.
                     ListBox5.Items.Clear();
-                    GetAllFiles(FildeInfo, "pdf");
+                    GetAllFiles(FolderPath, "pdf");
                     checked
                     {
                         for (int i = 0; i <= ListBox5.Items.Count - 1; i++)
@@ -768,11 +768,11 @@ namespace XMLreader
             }
             foreach (object obj in ((IEnumerable)e.Data.GetData(DataFormats.FileDrop)))
             {
-                string FildeInfo = Conversions.ToString(obj);
-                if (System.IO.Directory.Exists(FildeInfo))
+                string FolderPath = Conversions.ToString(obj);
+                if (System.IO.Directory.Exists(FolderPath))
                 {
                     ListBox5.Items.Clear();
-                    GetAllFiles(FildeInfo, "ofd");
+                    GetAllFiles(FolderPath, "ofd");
                     checked
                     {
                         for (int i = 0; i <= ListBox5.Items.Count - 1; i++)
@@ -789,11 +789,11 @@ namespace XMLreader
             }
             foreach (object obj in ((IEnumerable)e.Data.GetData(DataFormats.FileDrop)))
             {
-                string FildeInfo = Conversions.ToString(obj);
-                if (System.IO.Directory.Exists(FildeInfo))
+                string FolderPath = Conversions.ToString(obj);
+                if (System.IO.Directory.Exists(FolderPath))
                 {
                     ListBox5.Items.Clear();
-                    GetAllFiles(FildeInfo, "xml");
+                    GetAllFiles(FolderPath, "xml");
                     checked
                     {
                         for (int i = 0; i <= ListBox5.Items.Count - 1; i++)
