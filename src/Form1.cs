@@ -605,38 +605,32 @@ namespace XMLreader
         }
 
         /// <summary>
-        /// This scans FilePath and all its subfolders recursively and adds matching full paths to
+        /// This scans FolderPath and all its subfolders recursively and adds matching full paths to
         /// ListBox5. It returns 0 for a null path or a missing or unreadable folder, and 1 otherwise. The
         /// recursive results are ignored.
         /// </summary>
-        public long GetAllFiles(string FilePath, string Format1)
+        public long GetAllFiles(string FolderPath, string Format)
         {
-            if (FilePath == null)
+            if (FolderPath == null)
             {
                 return 0L;
             }
-            System.IO.FileInfo fileInfo;
-            System.IO.DirectoryInfo directoryInfo;
-            System.IO.DirectoryInfo directoryInfo2 = new System.IO.DirectoryInfo(FilePath);
+            System.IO.DirectoryInfo folder = new System.IO.DirectoryInfo(FolderPath);
             try
             {
-                System.IO.FileInfo[] files = directoryInfo2.GetFiles("*" + Format1);
-                for (int i = 0; i < files.Length; i = checked(i + 1))
+                foreach (System.IO.FileInfo fileInfo in folder.GetFiles("*" + Format))
                 {
-                    fileInfo = files[i];
                     // Names whose first three characters contain "~$" are skipped. The
                     // case-insensitive suffix check narrows GetFiles results, because its pattern
                     // can also match longer extensions.
-                    if (Strings.InStr(Strings.Mid(fileInfo.Name, 1, 3), "~$", Microsoft.VisualBasic.CompareMethod.Binary) == 0 && Operators.CompareString(Strings.LCase(Strings.Right(fileInfo.Name, Strings.Len(Format1))), Format1, false) == 0)
+                    if (Strings.InStr(Strings.Mid(fileInfo.Name, 1, 3), "~$", Microsoft.VisualBasic.CompareMethod.Binary) == 0 && Operators.CompareString(Strings.LCase(Strings.Right(fileInfo.Name, Strings.Len(Format))), Format, false) == 0)
                     {
                         ListBox5.Items.Add(fileInfo.FullName);
                     }
                 }
-                System.IO.DirectoryInfo[] directories = directoryInfo2.GetDirectories();
-                for (int j = 0; j < directories.Length; j = checked(j + 1))
+                foreach (System.IO.DirectoryInfo directoryInfo in folder.GetDirectories())
                 {
-                    directoryInfo = directories[j];
-                    this.GetAllFiles(directoryInfo.FullName, Format1);
+                    GetAllFiles(directoryInfo.FullName, Format);
                 }
                 return 1L;
             }
