@@ -712,17 +712,15 @@ namespace XMLreader
                     {
                         checked
                         {
-                            int num = DGV1.Rows.Count - 1;
-                            for (int i = 1; i <= num; i++)
+                            for (int i = 1; i < DGV1.Rows.Count; i++)
                             {
                                 if (DGV1["colnum1", i].Value != null)
                                 {
-                                    string intable1 = DGV1["colnum1", i].Value.ToString();
-                                    int num2 = i - 1;
+                                    string number = DGV1["colnum1", i].Value.ToString();
                                     int j = 0;
-                                    while (j <= num2)
+                                    while (j < i)
                                     {
-                                        if (DGV1["colnum1", j].Value != null && Operators.CompareString(intable1, DGV1["colnum1", j].Value.ToString(), false) == 0)
+                                        if (DGV1["colnum1", j].Value != null && Operators.CompareString(number, DGV1["colnum1", j].Value.ToString(), false) == 0)
                                         {
                                             DGV1["colsearch", i].Value = "重号";
                                             break;
@@ -803,16 +801,14 @@ namespace XMLreader
                             DGV1["colnum1", index].Value = Colnum;
                             if (DGV1.Rows.Count > 1)
                             {
-                                int num = DGV1.Rows.Count - 1;
-                                for (int j = 1; j <= num; j = checked(j + 1))
+                                for (int j = 1; j < DGV1.Rows.Count; j++)
                                 {
                                     if (DGV1["colnum1", j].Value != null)
                                     {
-                                        string intable2 = DGV1["colnum1", j].Value.ToString();
-                                        int num2 = checked(j - 1);
-                                        for (int k = 0; k <= num2; k = checked(k + 1))
+                                        string number = DGV1["colnum1", j].Value.ToString();
+                                        for (int k = 0; k < j; k++)
                                         {
-                                            if (DGV1["colnum1", k].Value != null && Operators.CompareString(intable2, DGV1["colnum1", k].Value.ToString(), false) == 0)
+                                            if (DGV1["colnum1", k].Value != null && Operators.CompareString(number, DGV1["colnum1", k].Value.ToString(), false) == 0)
                                             {
                                                 DGV1["colsearch", j].Value = "重号";
                                                 break;
@@ -874,17 +870,15 @@ namespace XMLreader
                     {
                         checked
                         {
-                            int num = DGV1.Rows.Count - 1;
-                            for (int i = 1; i <= num; i++)
+                            for (int i = 1; i < DGV1.Rows.Count; i++)
                             {
                                 if (DGV1["colnum1", i].Value != null)
                                 {
-                                    string intable1 = DGV1["colnum1", i].Value.ToString();
-                                    int num2 = i - 1;
+                                    string number = DGV1["colnum1", i].Value.ToString();
                                     int j = 0;
-                                    while (j <= num2)
+                                    while (j < i)
                                     {
-                                        if (DGV1["colnum1", j].Value != null && Operators.CompareString(intable1, DGV1["colnum1", j].Value.ToString(), false) == 0)
+                                        if (DGV1["colnum1", j].Value != null && Operators.CompareString(number, DGV1["colnum1", j].Value.ToString(), false) == 0)
                                         {
                                             DGV1["colsearch", i].Value = "重号";
                                             break;
@@ -934,10 +928,8 @@ namespace XMLreader
             {
                 checked
                 {
-                    string[] fileNames = this.OpenFileDialog1.FileNames;
-                    for (int i = 0; i < fileNames.Length; i++)
+                    foreach (string FilePath in OpenFileDialog1.FileNames)
                     {
-                        string FilePath = fileNames[i];
                         if (System.IO.File.Exists(FilePath) && Strings.InStr(Strings.LCase(Strings.Right(FilePath, 5)), "xml", Microsoft.VisualBasic.CompareMethod.Binary) > 0)
                         {
                             DGV1.Rows.Add();
@@ -951,16 +943,14 @@ namespace XMLreader
                             DGV1["colnum1", index].Value = Colnum;
                             if (DGV1.Rows.Count > 1)
                             {
-                                int num = DGV1.Rows.Count - 1;
-                                for (int j = 1; j <= num; j = checked(j + 1))
+                                for (int j = 1; j < DGV1.Rows.Count; j++)
                                 {
                                     if (DGV1["colnum1", j].Value != null)
                                     {
-                                        string intable1 = DGV1["colnum1", j].Value.ToString();
-                                        int num2 = checked(j - 1);
-                                        for (int k = 0; k <= num2; k = checked(k + 1))
+                                        string number = DGV1["colnum1", j].Value.ToString();
+                                        for (int k = 0; k < j; k++)
                                         {
-                                            if (DGV1["colnum1", k].Value != null && Operators.CompareString(intable1, DGV1["colnum1", k].Value.ToString(), false) == 0)
+                                            if (DGV1["colnum1", k].Value != null && Operators.CompareString(number, DGV1["colnum1", k].Value.ToString(), false) == 0)
                                             {
                                                 DGV1["colsearch", j].Value = "重号";
                                                 break;
