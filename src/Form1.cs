@@ -648,7 +648,6 @@ namespace XMLreader
             }
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         private void DataGridView1_DragDrop(object sender, DragEventArgs e)
         {
             // Rows are appended after any that already exist. index tracks the next row, so it
