@@ -634,13 +634,7 @@ namespace XMLreader
                 }
                 return 1L;
             }
-            catch (DirectoryNotFoundException ex)
-            {
-                ProjectData.SetProjectError(ex);
-                ProjectData.ClearProjectError();
-                return 0L;
-            }
-            catch (UnauthorizedAccessException ex)
+            catch (Exception ex) when (ex is DirectoryNotFoundException || ex is UnauthorizedAccessException)
             {
                 ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
